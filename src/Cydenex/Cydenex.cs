@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,7 +14,7 @@ namespace Cydenex
     /// </summary>
     static class Program
     {
-        public const string host = "https://app.stockservice.example/";
+        public static readonly string host = Environment.GetEnvironmentVariable("CYDENEX_HOST") ?? "https://app.stockservice.example/";
         /// <summary>
         /// In milliseconds.
         /// </summary>

@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using Cydenex.Properties;
 using System;
 using System.Drawing;

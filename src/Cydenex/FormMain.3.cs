@@ -11,6 +11,8 @@ namespace Cydenex
 {
     public partial class FormMain : Form
     {
+        private IContainer components = null;
+
         private Panel panelBottom;
 
         /// <summary>
@@ -607,6 +609,7 @@ namespace Cydenex
             // 
             // dgvStockpicking5
             // 
+            this.dgvStockpicking5.AllowUserToAddRows = false;
             this.dgvStockpicking5.BackgroundColor = Color.Black;
             this.dgvStockpicking5.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvStockpicking5.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -715,6 +718,7 @@ namespace Cydenex
             // 
             // dgvStockpicking4
             // 
+            this.dgvStockpicking4.AllowUserToAddRows = false;
             this.dgvStockpicking4.BackgroundColor = Color.Black;
             this.dgvStockpicking4.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvStockpicking4.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -828,6 +832,7 @@ namespace Cydenex
             // 
             // dgvStockpicking3
             // 
+            this.dgvStockpicking3.AllowUserToAddRows = false;
             this.dgvStockpicking3.BackgroundColor = Color.Black;
             this.dgvStockpicking3.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvStockpicking3.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -941,6 +946,7 @@ namespace Cydenex
             // 
             // dgvStockpicking2
             // 
+            this.dgvStockpicking2.AllowUserToAddRows = false;
             this.dgvStockpicking2.BackgroundColor = Color.Black;
             this.dgvStockpicking2.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvStockpicking2.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1055,6 +1061,7 @@ namespace Cydenex
             // 
             // dgvStockpicking1
             // 
+            this.dgvStockpicking1.AllowUserToAddRows = false;
             this.dgvStockpicking1.BackgroundColor = Color.Black;
             this.dgvStockpicking1.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvStockpicking1.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1245,6 +1252,7 @@ namespace Cydenex
             // 
             // dgvSort
             // 
+            this.dgvSort.AllowUserToAddRows = false;
             this.dgvSort.AllowUserToResizeRows = false;
             this.dgvSort.BackgroundColor = Color.Black;
             this.dgvSort.CellBorderStyle = DataGridViewCellBorderStyle.None;
@@ -1526,6 +1534,7 @@ namespace Cydenex
             // 
             // dgvHot5
             // 
+            this.dgvHot5.AllowUserToAddRows = false;
             this.dgvHot5.BackgroundColor = Color.Black;
             this.dgvHot5.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvHot5.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1629,6 +1638,7 @@ namespace Cydenex
             // 
             // dgvHot4
             // 
+            this.dgvHot4.AllowUserToAddRows = false;
             this.dgvHot4.BackgroundColor = Color.Black;
             this.dgvHot4.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvHot4.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1732,6 +1742,7 @@ namespace Cydenex
             // 
             // dgvHot3
             // 
+            this.dgvHot3.AllowUserToAddRows = false;
             this.dgvHot3.BackgroundColor = Color.Black;
             this.dgvHot3.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvHot3.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1835,6 +1846,7 @@ namespace Cydenex
             // 
             // dgvHot2
             // 
+            this.dgvHot2.AllowUserToAddRows = false;
             this.dgvHot2.BackgroundColor = Color.Black;
             this.dgvHot2.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvHot2.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -1938,6 +1950,7 @@ namespace Cydenex
             // 
             // dgvHot1
             // 
+            this.dgvHot1.AllowUserToAddRows = false;
             this.dgvHot1.BackgroundColor = Color.Black;
             this.dgvHot1.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvHot1.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -2041,6 +2054,7 @@ namespace Cydenex
             // 
             // dgvSubject
             // 
+            this.dgvSubject.AllowUserToAddRows = false;
             this.dgvSubject.BackgroundColor = Color.Black;
             this.dgvSubject.CellBorderStyle = DataGridViewCellBorderStyle.None;
             this.dgvSubject.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;

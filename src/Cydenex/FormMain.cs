@@ -1,17 +1,103 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using AutoUpdaterDotNET;
+using Microsoft.Win32;
 
 namespace Cydenex
 {
     public partial class FormMain : Form
     {
+        private StockData stockData = new StockData();
+        private JavaScriptSerializer ser = new JavaScriptSerializer();
+        private ListLive listLive = new ListLive();
+        private long timestamp = 0;
+        private DateTime lastRsyncTime;
+        private DateTime lastSelectTime;
+        private List<SelectionStock> listSelectionStock = new List<SelectionStock>();
+        private List<SelectionStock> warningStocks = new List<SelectionStock>();
+        private List<MarkStock> listMarkStock = new List<MarkStock>();
+        private List<HotSubject> hotSubjects = new List<HotSubject>();
+        private int sortField = 0;
+        private string current_stock = "";
+        private int cellColumnIndex;
+        private int cellRowIndex;
+        private int formWidth;
+        private int pinwheelAngle = 0;
+        private Point mouseOff;
+        private bool leftFlag;
+        private CookieContainer cookies;
+        private User user;
+        private Brush foreColor = Brushes.Gold;
+        private Brush fontColor = Brushes.Fuchsia;
+
+        public FormMain(CookieContainer cookies, User user)
+        {
+            InitializeComponent();
+            this.cookies = cookies;
+            this.user = user;
+            labelCaption.Text = Text;
+            labelCaption2.Text = user.nickname;
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            // Reads back what FormMain_FormClosing wrote: marks, first-seen times and the window
+            // place.
+            if (File.Exists("mark"))
+            {
+                foreach (string line in File.ReadAllLines("mark"))
+                {
+                    string[] ary = line.Split(new char[] { ',' }, 2);
+                    if (ary.Length == 2)
+                        listMarkStock.Add(new MarkStock { daiMa = ary[0], mark = ary[1] });
+                }
+            }
+            if (File.Exists("selection"))
+            {
+                foreach (string line in File.ReadAllLines("selection"))
+                {
+                    string[] ary = line.Split(',');
+                    if (ary.Length == 3)
+                        listSelectionStock.Add(new SelectionStock { daiMa = ary[0], zone = int.Parse(ary[1]), add_at = long.Parse(ary[2]) });
+                }
+            }
+            RegistryKey myreg = Registry.CurrentUser;
+            try
+            {
+                RegistryKey software = myreg.OpenSubKey("Software\\CydeNex");
+                Location = new Point(int.Parse(software.GetValue("X").ToString()), int.Parse(software.GetValue("Y").ToString()));
+                Width = int.Parse(software.GetValue("Width").ToString());
+            }
+            catch
+            {
+
+            }
+            finally
+            {
+                myreg.Close();
+            }
+        }
+
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            backgroundWorker.RunWorkerAsync();
+        }
+
+        private void timerThread_Tick(object sender, EventArgs e)
+        {
+            // Tag "0" means paused; pictureBoxPause_Click starts the worker again on resume.
+            timerThread.Enabled = false;
+            if (pictureBoxPause.Tag.ToString() != "0")
+                backgroundWorker.RunWorkerAsync();
+        }
+
         /// <summary>
         /// timerThread2
         /// </summary>
@@ -274,6 +360,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection1[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,
@@ -313,6 +400,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection2[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,
@@ -351,6 +439,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection3[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,
@@ -388,6 +477,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection4[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,
@@ -427,6 +517,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection5[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,
@@ -464,6 +555,7 @@ namespace Cydenex
                     if (notExist)
                     {
                         stock.add_at = add_at;
+                        stockData.selection6[i] = stock;
                         listSelectionStock.Add(new SelectionStock()
                         {
                             daiMa = stock.daiMa,

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Net;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -292,7 +293,7 @@ namespace Cydenex
             {
                 // All requests share the cookie container, so the session cookies set by an
                 // earlier call are sent again.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://data.stockpicker.example/" + url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create((Environment.GetEnvironmentVariable("CYDENEX_DATA_HOST") ?? "https://data.stockpicker.example/") + url);
                 // Setting the proxy to null skips proxy auto-detection on the request.
                 request.Proxy = null;
                 request.ContentType = "application/json;charset=UTF-8";
@@ -305,6 +306,8 @@ namespace Cydenex
                 stream.ReadTimeout = 5000; //流连接时间：5秒  
                 StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8"));
                 string resultStr = sr.ReadToEnd();
+                // Closing hands the connection back; open responses use up the host's two.
+                sr.Close();
                 resultStr.Substring(resultStr.IndexOf(",\"result") + 10).Replace("}}", "}");
                 // When the body does not start with "null", nested objects are wrapped in single
                 // quotes so the result field deserialises as a string. A body that starts with
@@ -337,6 +340,15 @@ namespace Cydenex
             relateSet.ShowDialog(this);
             relateSet.Dispose();
         }
+
+        [DllImport("user32.dll")]
+        private static extern uint RegisterWindowMessage(string lpString);
+
+        [DllImport("user32.dll")]
+        private static extern bool PostMessage(IntPtr hWnd, uint Msg, int wParam, IntPtr lParam);
+
+        [DllImport("user32.dll")]
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
 
         /// <summary>
         /// 发送切换股票通知
