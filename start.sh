@@ -15,3 +15,5 @@ export CYDENEX_HOST="http://127.0.0.1:$PORT/" CYDENEX_DATA_HOST="http://127.0.0.
 export LD_LIBRARY_PATH="$PWD/stubs/user32"
 cd src/Cydenex/bin/Debug/net48
 mono Cydenex.exe
+# 注销当前用户 starts the program again: the stand-in stays until that one ends too.
+while pgrep -f "$PWD/Cydenex.exe" >/dev/null; do sleep 1; done

@@ -73,6 +73,7 @@ namespace Cydenex
             {
                 RegistryKey software = myreg.OpenSubKey("Software\\CydeNex");
                 Location = new Point(int.Parse(software.GetValue("X").ToString()), int.Parse(software.GetValue("Y").ToString()));
+                StartPosition = FormStartPosition.Manual;
                 Width = int.Parse(software.GetValue("Width").ToString());
             }
             catch

@@ -306,7 +306,8 @@ namespace Cydenex
                 stream.ReadTimeout = 5000; //流连接时间：5秒  
                 StreamReader sr = new StreamReader(stream, Encoding.GetEncoding("utf-8"));
                 string resultStr = sr.ReadToEnd();
-                // Closing hands the connection back; open responses use up the host's two.
+                // Closing releases the connection: unclosed responses hold the two allowed per
+                // host, and later requests wait for them.
                 sr.Close();
                 resultStr.Substring(resultStr.IndexOf(",\"result") + 10).Replace("}}", "}");
                 // When the body does not start with "null", nested objects are wrapped in single
