@@ -14,22 +14,22 @@ namespace Cydenex
 {
     public partial class FormMain : Form
     {
-        private StockData stockData = new StockData();
+        private StockData stockData;
         private JavaScriptSerializer ser = new JavaScriptSerializer();
-        private ListLive listLive = new ListLive();
-        private long timestamp = 0;
+        private ListLive listLive;
+        private long timestamp;
         private DateTime lastRsyncTime;
         private DateTime lastSelectTime;
         private List<SelectionStock> listSelectionStock = new List<SelectionStock>();
         private List<SelectionStock> warningStocks = new List<SelectionStock>();
         private List<MarkStock> listMarkStock = new List<MarkStock>();
         private List<HotSubject> hotSubjects = new List<HotSubject>();
-        private int sortField = 0;
+        private int sortField;
         private string current_stock = "";
         private int cellColumnIndex;
         private int cellRowIndex;
         private int formWidth;
-        private int pinwheelAngle = 0;
+        private int pinwheelAngle;
         private Point mouseOff;
         private bool leftFlag;
         private CookieContainer cookies;
