@@ -13,6 +13,10 @@ trap "kill $!" EXIT
 sleep 1
 export CYDENEX_HOST="http://127.0.0.1:$PORT/" CYDENEX_DATA_HOST="http://127.0.0.1:$PORT/"
 export LD_LIBRARY_PATH="$PWD/stubs/user32"
+# Without a sound card mono's SoundPlayer never ends; the alerts then go to the stand-in in stubs/alsa.
+if ! grep -qs '^ *[0-9]' /proc/asound/cards; then
+    export ALSA_CONFIG_PATH="$PWD/stubs/alsa/asound.conf"
+fi
 cd src/Cydenex/bin/Debug/net48
 mono Cydenex.exe
 # 注销当前用户 starts the program again: the stand-in stays until that one ends too.

@@ -11,4 +11,8 @@ if [ -z "$DISPLAY" ]; then
     sleep 1
 fi
 gcc -shared -fPIC -o stubs/user32/libuser32.so stubs/user32/user32.c
+# Without a sound card mono's SoundPlayer never ends; the alerts then go to the stand-in in stubs/alsa.
+if ! grep -qs '^ *[0-9]' /proc/asound/cards; then
+    export ALSA_CONFIG_PATH="$PWD/stubs/alsa/asound.conf"
+fi
 LD_LIBRARY_PATH="$PWD/stubs/user32" dotnet test tests/Cydenex.Tests

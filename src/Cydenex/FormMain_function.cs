@@ -835,8 +835,8 @@ namespace Cydenex
         private void dgvSort_KeyDown(object sender, KeyEventArgs e)
         {
             // Marking acts on the first selected row of dgvSort; the current code must be set by
-            // an earlier click.
-            if (current_stock != "")
+            // an earlier click, and a row must still be selected: refreshes clear it 10 s after.
+            if (current_stock != "" && dgvSort.SelectedRows.Count > 0)
             {
                 if (e.KeyCode == Keys.Z && e.Modifiers == Keys.Alt)   // 标记 alt + z
                 {

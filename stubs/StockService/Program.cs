@@ -5,6 +5,8 @@
 //   GET  api/data/sort, hot   sort.json, hot.json
 //   GET  api/data/selection?s=N  selection<N>.json
 //   GET  api/data/live?t=T    the items of live.json published after T (Unix seconds)
+// Only the live answer carries a timestamp: the newest publish_at it returns, or T when it returns
+// none. The others carry 0, which Cydenex does not keep.
 // Usage: mono StockService.exe <port> <data folder>
 using System;
 using System.Collections;
@@ -49,7 +51,6 @@ namespace StockService
         static void Answer(HttpListenerContext context)
         {
             string path = context.Request.Url.AbsolutePath.Trim('/');
-            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
             string body;
             if (path == "api/login" && context.Request.HttpMethod == "POST")
             {
@@ -60,7 +61,7 @@ namespace StockService
                         && (string)u["username"] == login["username"] && (string)u["password"] == login["password"]);
                 if (user == null)
                 {
-                    body = Envelope("401", "用户名或密码错误", "", now, "\"\"");
+                    body = Envelope("401", "用户名或密码错误", "", 0, "\"\"");
                 }
                 else
                 {
@@ -68,7 +69,7 @@ namespace StockService
                     sessions[session] = user["id"].ToString();
                     context.Response.AppendCookie(new Cookie("session", session, "/"));
                     var shown = user.Where(p => p.Key != "password").ToDictionary(p => p.Key, p => p.Value);
-                    body = Envelope("201", "", user["id"].ToString(), now, ser.Serialize(ser.Serialize(shown)));
+                    body = Envelope("201", "", user["id"].ToString(), 0, ser.Serialize(ser.Serialize(shown)));
                 }
             }
             else
@@ -76,18 +77,18 @@ namespace StockService
                 Cookie cookie = context.Request.Cookies["session"];
                 string userId;
                 if (cookie == null || !sessions.TryGetValue(cookie.Value, out userId))
-                    body = Envelope("401", "请先登录", "", now, "\"\"");
+                    body = Envelope("401", "请先登录", "", 0, "\"\"");
                 else if (path == "api/data/sort" || path == "api/data/hot")
-                    body = Envelope("201", "", userId, now, ser.Serialize(Read(path.Substring(9) + ".json")));
+                    body = Envelope("201", "", userId, 0, ser.Serialize(Read(path.Substring(9) + ".json")));
                 else if (path == "api/data/selection")
-                    body = Envelope("201", "", userId, now, ser.Serialize(Read("selection" + int.Parse(context.Request.QueryString["s"]) + ".json")));
+                    body = Envelope("201", "", userId, 0, ser.Serialize(Read("selection" + int.Parse(context.Request.QueryString["s"]) + ".json")));
                 else if (path == "api/data/live")
                 {
                     long t = long.Parse(context.Request.QueryString["t"] ?? "0");
                     var lives = ((IEnumerable)((Dictionary<string, object>)Read("live.json"))["lives"]).Cast<Dictionary<string, object>>()
-                        .Where(l => new DateTimeOffset(DateTime.Parse((string)l["publish_at"])).ToUnixTimeSeconds() > t)
+                        .Where(l => PublishAt(l) > t)
                         .ToList();
-                    body = Envelope("201", "", userId, now, ser.Serialize(new Dictionary<string, object> { { "lives", lives } }));
+                    body = Envelope("201", "", userId, lives.Select(PublishAt).DefaultIfEmpty(t).Max(), ser.Serialize(new Dictionary<string, object> { { "lives", lives } }));
                 }
                 else
                 {
@@ -100,6 +101,11 @@ namespace StockService
             context.Response.ContentType = "application/json;charset=UTF-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+        }
+
+        static long PublishAt(Dictionary<string, object> live)
+        {
+            return new DateTimeOffset(DateTime.Parse((string)live["publish_at"])).ToUnixTimeSeconds();
         }
 
         static object Read(string file)

@@ -103,7 +103,7 @@ namespace Cydenex.Tests
             Fill(form, Three());
             DataGridView dgvSort = Find<DataGridView>(form, "dgvSort");
             Call(form, "dgvSort_CellClick", dgvSort, new DataGridViewCellEventArgs(0, 1));
-            dgvSort.Rows[1].Selected = true;
+            dgvSort.CurrentCell = dgvSort.Rows[1].Cells[0];
 
             Call(form, "dgvSort_KeyDown", dgvSort, new KeyEventArgs(Keys.Z | Keys.Alt));
             Call(form, "dgvSort_KeyDown", dgvSort, new KeyEventArgs(Keys.Z | Keys.Alt));
@@ -117,10 +117,23 @@ namespace Cydenex.Tests
             using (Graphics g = Graphics.FromImage(bitmap))
                 Call(form, "toolTip_Draw", form, new DrawToolTipEventArgs(g, null, dgvSort, new Rectangle(0, 0, 800, 30), tip, Color.Beige, Color.Red, form.Font));
 
+            // A refresh more than 10 s after the click leaves no row selected: then neither key acts.
+            Set(form, "lastSelectTime", DateTime.Now.AddSeconds(-15));
+            form.RefreshForm();
+            Assert.Empty(dgvSort.SelectedRows);
+            Call(form, "dgvSort_KeyDown", dgvSort, new KeyEventArgs(Keys.Z | Keys.Control));
+            Assert.Equal("◆ 2", dgvSort.Rows[1].Cells[0].Value);
+
+            dgvSort.Rows[1].Selected = true;
             Call(form, "dgvSort_KeyDown", dgvSort, new KeyEventArgs(Keys.Z | Keys.Control));
             Assert.Equal("2", dgvSort.Rows[1].Cells[0].Value.ToString());
             Assert.Equal("", dgvSort.Rows[1].Cells[0].ToolTipText);
             Assert.Empty(Get<List<MarkStock>>(form, "listMarkStock"));
+
+            form.RefreshForm();
+            Call(form, "dgvSort_KeyDown", dgvSort, new KeyEventArgs(Keys.Z | Keys.Alt));
+            Assert.Empty(Get<List<MarkStock>>(form, "listMarkStock"));
+            Assert.Equal("2", dgvSort.Rows[1].Cells[0].Value.ToString());
         }
 
         [Fact]

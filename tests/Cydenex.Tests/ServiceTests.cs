@@ -126,9 +126,26 @@ namespace Cydenex.Tests
             Assert.Equal(new[] { "300004 出水芙蓉", "300005 龙回头" }, Find<DataGridView>(form, "dgvStockpicking5").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[1].Value + " " + r.Cells[4].Value).ToArray());
             Assert.Equal("储能", Get<List<HotSubject>>(form, "hotSubjects")[0].subject);
-            // The news request carries the timestamp kept from the answers before it: only the
-            // item published after that comes back.
-            Assert.Equal("机器人大单", Get<ListLive>(form, "listLive").lives.Single().msg);
+            // Only the news answer carries a timestamp, the newest item's: the first request gets
+            // every item, the next none and keeps it, and an item added later comes back alone.
+            Assert.Equal(new[] { "储能走强", "机器人大单" }, Get<ListLive>(form, "listLive").lives.Select(l => l.msg).ToArray());
+            long newest = new DateTimeOffset(new DateTime(2026, 1, 5, 10, 0, 0)).ToUnixTimeSeconds();
+            Assert.Equal(newest, Get<long>(form, "timestamp"));
+            form.GetData();
+            Assert.Empty(Get<ListLive>(form, "listLive").lives);
+            Assert.Equal(newest, Get<long>(form, "timestamp"));
+            string live = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "live.json");
+            string old = File.ReadAllText(live);
+            try
+            {
+                File.WriteAllText(live, old.Replace("}]}", "},{\"id\":3,\"msg\":\"半导体抢筹\",\"is_vip\":false,\"font\":1,\"publish_at\":\"2026-01-05T10:05:00\"}]}"));
+                form.GetData();
+                Assert.Equal("半导体抢筹", Get<ListLive>(form, "listLive").lives.Single().msg);
+            }
+            finally
+            {
+                File.WriteAllText(live, old);
+            }
             form.Dispose();
         }
     }
