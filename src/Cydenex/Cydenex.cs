@@ -192,7 +192,10 @@ namespace Cydenex
                 // Taken after GetResponse has filled the container with any Set-Cookie headers, so
                 // the session persists across calls.
                 cookies = hwr.CookieContainer;
-                return sr.ReadToEnd();
+                string resultStr = sr.ReadToEnd();
+                // Closing releases the connection for the next request to this host.
+                sr.Close();
+                return resultStr;
             }
             catch
             {

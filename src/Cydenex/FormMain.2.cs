@@ -14,8 +14,8 @@ namespace Cydenex
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A file is written only when its list has entries, so an empty list leaves any
-            // earlier file untouched.
+            // A file is written only when its list has entries. With every mark removed, the
+            // earlier mark file goes too, so the marks do not come back at the next start.
             if (this.listMarkStock.Count > 0)
             {
                 // This is a relative path, so the file lands in the current working directory.
@@ -27,6 +27,8 @@ namespace Cydenex
                     }
                 }
             }
+            else
+                File.Delete("mark");
             if (this.listSelectionStock.Count > 0)
             {
                 using (StreamWriter sw = new StreamWriter("selection"))
@@ -46,6 +48,7 @@ namespace Cydenex
                 software.SetValue("X", Location.X.ToString());
                 software.SetValue("Y", Location.Y.ToString());
                 software.SetValue("Width", Size.Width.ToString());
+                software.Close();
             }
             catch
             {
@@ -92,12 +95,13 @@ namespace Cydenex
 
         private void pictureBoxPause_Click(object sender, EventArgs e)
         {
-            // Tag "0" means paused, so this click resumes. RunWorkerAsync throws if the worker is
-            // still busy.
+            // Tag "0" means paused, so this click resumes. A run still going re-enables a timer
+            // when it completes, so the worker is started only when it is idle.
             if (this.pictureBoxPause.Tag.ToString() == "0")
             {
                 this.pictureBoxPause.Tag = "1";
-                this.backgroundWorker.RunWorkerAsync();
+                if (!this.backgroundWorker.IsBusy)
+                    this.backgroundWorker.RunWorkerAsync();
                 this.pictureBoxPause.Image = Cydenex.Properties.Resources.play;
             }
             else

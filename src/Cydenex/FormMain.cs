@@ -93,9 +93,10 @@ namespace Cydenex
 
         private void timerThread_Tick(object sender, EventArgs e)
         {
-            // Tag "0" means paused; pictureBoxPause_Click starts the worker again on resume.
+            // Tag "0" means paused; pictureBoxPause_Click starts the worker again on resume. A run
+            // that resume started may still be going; its RunWorkerCompleted re-enables a timer.
             timerThread.Enabled = false;
-            if (pictureBoxPause.Tag.ToString() != "0")
+            if (pictureBoxPause.Tag.ToString() != "0" && !backgroundWorker.IsBusy)
                 backgroundWorker.RunWorkerAsync();
         }
 
@@ -120,12 +121,14 @@ namespace Cydenex
             // Convert.ToDateTime with only a time gives today's date at that time. Each clause
             // fires once per checkpoint (9:01, 9:25, 13:00): the clock has passed it but the last
             // sync happened before it. Because lastRsyncTime moves forward after each run, the
-            // same checkpoint does not trigger twice on one day.
+            // same checkpoint does not trigger twice on one day. lastRsyncTime is set only when a
+            // run ends, so the timer stops while the run goes; RunWorkerCompleted re-enables one.
             if ((DateTime.Compare(dtStart2, nowTime) < 0 && DateTime.Compare(lastRsyncTime, dtStart2) < 0) ||
                (DateTime.Compare(dtStart1, nowTime) < 0 && DateTime.Compare(lastRsyncTime, dtStart1) < 0) ||
                (DateTime.Compare(dtStart, nowTime) < 0 && DateTime.Compare(lastRsyncTime, dtStart) < 0))
             {
                 // 合理的时间
+                timerThread2.Enabled = false;
                 backgroundWorker.RunWorkerAsync();// 在后台程序执行                    
             }
         }
@@ -285,8 +288,10 @@ namespace Cydenex
             //出水芙蓉
             if (stockData.selection5 != null)
             {
-                // Each element is taken out, tagged and written back into the list. The write-back
-                // makes the tag stick even when HotStock is a value type.
+                // A list kept from an earlier refresh still holds its 龙回头 rows; they are
+                // appended afresh below. Each element is taken out, tagged and written back into
+                // the list. The write-back makes the tag stick even when HotStock is a value type.
+                stockData.selection5.RemoveAll(s => s.moXing == "龙回头");
                 for (int i = 0; i < stockData.selection5.Count; i++)
                 {
                     HotStock stock = stockData.selection5[i];
@@ -299,7 +304,9 @@ namespace Cydenex
             {
                 // The selection6 rows are tagged and appended to selection5. Grid 5 then shows
                 // both groups, told apart by moXing, and selection6 is never bound to a grid of
-                // its own.
+                // its own. Without an s=4 list yet, grid 5 holds the 龙回头 rows alone.
+                if (stockData.selection5 == null)
+                    stockData.selection5 = new List<HotStock>();
                 for (int i = 0; i < stockData.selection6.Count; i++)
                 {
                     HotStock stock = stockData.selection6[i];

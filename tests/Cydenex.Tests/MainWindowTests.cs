@@ -175,6 +175,14 @@ namespace Cydenex.Tests
             Call(form, "pictureBoxPause_Click", pause, EventArgs.Empty);
             Assert.Equal("1", pause.Tag);
             Assert.True(worker.IsBusy);
+
+            // P twice, or a tick, while that run goes leaves it to re-enable a timer when it ends.
+            Call(form, "FormMain_KeyDown", form, new KeyEventArgs(Keys.P));
+            Call(form, "FormMain_KeyDown", form, new KeyEventArgs(Keys.P));
+            Assert.Equal("1", pause.Tag);
+            timerThread.Enabled = true;
+            Call(form, "timerThread_Tick", timerThread, EventArgs.Empty);
+            Assert.True(worker.IsBusy);
             DateTime end = DateTime.Now.AddSeconds(20);
             while (worker.IsBusy && DateTime.Now < end)
                 Application.DoEvents();

@@ -146,6 +146,41 @@ namespace Cydenex.Tests
             {
                 File.WriteAllText(live, old);
             }
+
+            // A failed s=4 request keeps the old zone-5 list; its 龙回头 rows are not added twice,
+            // and with no s=4 list yet they stand alone.
+            string selection4 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "selection4.json");
+            File.Move(selection4, selection4 + ".off");
+            try
+            {
+                form.GetData();
+                Assert.Equal(new[] { "300004 出水芙蓉", "300005 龙回头" }, Get<StockData>(form, "stockData").selection5.Select(s => s.daiMa + " " + s.moXing).ToArray());
+                FormMain fresh = new FormMain(login.cookies, login.user);
+                Assert.True(fresh.GetData());
+                Assert.Equal("300005 龙回头", Get<StockData>(fresh, "stockData").selection5.Select(s => s.daiMa + " " + s.moXing).Single());
+                fresh.Dispose();
+            }
+            finally
+            {
+                File.Move(selection4 + ".off", selection4);
+            }
+
+            // Past a checkpoint with no sync since, timerThread2 starts a run and stays off until
+            // the run completes, so a later tick cannot start a second one.
+            if (DateTime.Now.TimeOfDay > new TimeSpan(9, 1, 0))
+            {
+                Set(form, "lastRsyncTime", DateTime.Today);
+                Timer timerThread2 = Get<Timer>(form, "timerThread2");
+                timerThread2.Enabled = true;
+                Call(form, "timerThread2_Tick", timerThread2, EventArgs.Empty);
+                var worker = Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorker");
+                Assert.True(worker.IsBusy);
+                Assert.False(timerThread2.Enabled);
+                end = DateTime.Now.AddSeconds(20);
+                while (worker.IsBusy && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.True(timerThread2.Enabled || Get<Timer>(form, "timerThread").Enabled);
+            }
             form.Dispose();
         }
     }
