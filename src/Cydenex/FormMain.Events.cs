@@ -21,9 +21,9 @@ namespace Cydenex
                 // This is a relative path, so the file lands in the current working directory.
                 using (StreamWriter sw = new StreamWriter("mark"))
                 {
-                    foreach (MarkStock lastLocationStock in this.listMarkStock)
+                    foreach (MarkStock markStock in this.listMarkStock)
                     {
-                        sw.WriteLine(lastLocationStock.daiMa + "," + lastLocationStock.mark);
+                        sw.WriteLine(markStock.daiMa + "," + markStock.mark);
                     }
                 }
             }
@@ -210,7 +210,7 @@ namespace Cydenex
 
         private void selectionAlert(DataGridView dgv, long now)
         {
-            bool isThirty;
+            bool isFresh;
             foreach (DataGridViewRow dr in dgv.Rows)
             {
                 // The first row with an empty first cell ends the pass, so rows below it keep
@@ -219,7 +219,7 @@ namespace Cydenex
                     return;
                 // A row with no matching pick in this grid's zone stays MidnightBlue. Only a match
                 // that is old enough turns it Black.
-                isThirty = true;
+                isFresh = true;
                 foreach (SelectionStock selectionStock in listSelectionStock)
                 {
                     if (dr.Cells[1].Value.ToString().Equals(selectionStock.daiMa))
@@ -238,13 +238,13 @@ namespace Cydenex
                             }
                             else
                             {
-                                isThirty = false;
+                                isFresh = false;
                                 break;
                             }
                         }
                     }
                 }
-                if (isThirty)
+                if (isFresh)
                 {
                     foreach (DataGridViewCell c in dr.Cells)
                     {
@@ -266,16 +266,16 @@ namespace Cydenex
         /// 1 plays warning2.wav and 2 plays warning3.wav. Any other value, or a missing file, plays
         /// nothing.
         /// </summary>
-        private void Warning2(int i)
+        private void Warning2(int level)
         {
-            if (i == 1 && System.IO.File.Exists("warning2.wav"))
+            if (level == 1 && System.IO.File.Exists("warning2.wav"))
             {
                 SoundPlayer sndPlayer = new SoundPlayer();
                 sndPlayer.SoundLocation = "warning2.wav";
                 sndPlayer.Load();
                 sndPlayer.Play();
             }
-            if (i == 2 && System.IO.File.Exists("warning3.wav"))
+            if (level == 2 && System.IO.File.Exists("warning3.wav"))
             {
                 SoundPlayer sndPlayer = new SoundPlayer();
                 sndPlayer.SoundLocation = "warning3.wav";

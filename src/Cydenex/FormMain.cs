@@ -35,7 +35,7 @@ namespace Cydenex
         private CookieContainer cookies;
         private User user;
         private Brush foreColor = Brushes.Gold;
-        private Brush fontColor = Brushes.Fuchsia;
+        private Brush hotColor = Brushes.Fuchsia;
 
         public FormMain(CookieContainer cookies, User user)
         {
@@ -856,8 +856,8 @@ namespace Cydenex
                 if (listLive.lives != null)
                 {
                     string content = "";
-                    bool Warning = false;
-                    bool SimpleWarning = false;
+                    bool vipWarning = false;
+                    bool simpleWarning = false;
                     foreach (Live item in listLive.lives)
                     {
                         // font 3 gets the largest red text. VIP or font 2 entries get normal-size
@@ -888,11 +888,11 @@ namespace Cydenex
                         // simple one.
                         if (item.is_vip)
                         {
-                            Warning = true;
+                            vipWarning = true;
                         }
                         else
                         {
-                            SimpleWarning = true;
+                            simpleWarning = true;
                         }
                     }
 
@@ -900,13 +900,13 @@ namespace Cydenex
                     // the top and older items build up below it.
                     webBrowser1.DocumentText = content + webBrowser1.DocumentText;
                     //----------------------
-                    if (Warning)
+                    if (vipWarning)
                     {
                         // Level 2 takes priority, so a batch with both kinds raises only
                         // Warning2(2).
                         Warning2(2);
                     }
-                    else if (SimpleWarning)
+                    else if (simpleWarning)
                     {
                         Warning2(1);
                     }

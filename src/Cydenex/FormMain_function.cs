@@ -371,20 +371,20 @@ namespace Cydenex
             // The same registered message name gives the same id in every process, so the charting
             // program can recognise this message by id.
             System.UInt32 IDHook = RegisterWindowMessage("Stock");
-            string title="";
-            string foreground="";
-            string wFile="";
-            string wForeground="";
+            string tdxTitle="";
+            string tdxForeground="";
+            string dzhFile="";
+            string dzhForeground="";
             Microsoft.Win32.RegistryKey key = Registry.CurrentUser;
             try
             {
                 // All four settings are read in one try, so a missing key or value leaves the rest
                 // at "" and no target is notified.
                 RegistryKey configKey = key.OpenSubKey("Software\\CydeNex");
-                title = configKey.GetValue("TdxProcessTitle").ToString();
-                foreground = configKey.GetValue("TdxForegroud").ToString();
-                wFile = configKey.GetValue("DzhProcessTitle").ToString();
-                wForeground = configKey.GetValue("DzhForegroud").ToString();
+                tdxTitle = configKey.GetValue("TdxProcessTitle").ToString();
+                tdxForeground = configKey.GetValue("TdxForegroud").ToString();
+                dzhFile = configKey.GetValue("DzhProcessTitle").ToString();
+                dzhForeground = configKey.GetValue("DzhForegroud").ToString();
             }
             catch
             {
@@ -394,7 +394,7 @@ namespace Cydenex
             {
                 key.Close();
             }
-            if (title != "" && title != "不关联")
+            if (tdxTitle != "" && tdxTitle != "不关联")
             {
                 foreach (Process eachProcess in AllProcesses)
                 {
@@ -403,14 +403,14 @@ namespace Cydenex
                     // from throwing on shorter titles.
                     if (!String.IsNullOrEmpty(eachProcess.MainWindowTitle)
                                 && eachProcess.MainWindowTitle.IndexOf(" - [") > 0
-                                && eachProcess.MainWindowTitle.Length >= title.Length
-                                && eachProcess.MainWindowTitle.Substring(0, title.Length) == title)
+                                && eachProcess.MainWindowTitle.Length >= tdxTitle.Length
+                                && eachProcess.MainWindowTitle.Substring(0, tdxTitle.Length) == tdxTitle)
                     {
                         IntPtr wPtr = eachProcess.MainWindowHandle;
                         // The stock code travels as the wParam of the posted message; PostMessage
                         // returns without waiting for the target window to handle it.
                         PostMessage(wPtr, IDHook, longCode, IntPtr.Zero);
-                        if (foreground == "True")
+                        if (tdxForeground == "True")
                             SetForegroundWindow(wPtr);
                         // Only the first matching window is notified.
                         break;
@@ -418,7 +418,7 @@ namespace Cydenex
                 }
             }
             // 大智慧
-            if (wFile != "" && wFile != "不关联")
+            if (dzhFile != "" && dzhFile != "不关联")
             {
                 for (int iLoop = 0; iLoop < AllProcesses.Length; iLoop++)
                 {
@@ -428,11 +428,11 @@ namespace Cydenex
                     {
                         // This target is matched by the full executable path, not by window title,
                         // and it must also have a main window.
-                        if (AllProcesses[iLoop].MainModule.FileName == wFile
+                        if (AllProcesses[iLoop].MainModule.FileName == dzhFile
                             && AllProcesses[iLoop].MainWindowHandle != (IntPtr)0)
                         {
                             PostMessage(AllProcesses[iLoop].MainWindowHandle, IDHook, longCode, IntPtr.Zero);
-                            if (wForeground == "True")
+                            if (dzhForeground == "True")
                                 SetForegroundWindow(AllProcesses[iLoop].MainWindowHandle);
                             break;
                         }
@@ -559,38 +559,38 @@ namespace Cydenex
                 }
                 else
                 {
-                    string sub1 = "";
-                    string sub2 = "";
+                    string drawnText = "";
+                    string subjectText = "";
                     for (int i = 0; i < subs.Count; i++)
                     {
                         HotSubject sub = subs[i];
                         if (i == subs.Count - 1)
-                            sub2 = sub.subject;
+                            subjectText = sub.subject;
                         else
-                            sub2 = sub.subject + "，";
+                            subjectText = sub.subject + "，";
                         // Each subject's x offset is the measured width of all text drawn before
                         // it. GenericTypographic avoids the extra padding that would add gaps.
                         // With three subjects, the third starts after the width of "a，b，".
-                        rectMark.X = rectString.X + (int)e.Graphics.MeasureString(sub1, Font, 1000, StringFormat.GenericTypographic).Width;
+                        rectMark.X = rectString.X + (int)e.Graphics.MeasureString(drawnText, Font, 1000, StringFormat.GenericTypographic).Width;
                         // Subjects with a positive count get the highlight colour; all others get
                         // the normal colour.
                         if (sub.count > 0)
                         {
-                            e.Graphics.DrawString(sub2,
+                            e.Graphics.DrawString(subjectText,
                                 Font,
-                                fontColor,
+                                hotColor,
                                 rectMark,
                                 StringFormat.GenericTypographic);
                         }
                         else
                         {
-                            e.Graphics.DrawString(sub2,
+                            e.Graphics.DrawString(subjectText,
                                 Font,
                                 foreColor,
                                 rectMark,
                                 StringFormat.GenericTypographic);
                         }
-                        sub1 += sub2;
+                        drawnText += subjectText;
                     }
                 }
 
@@ -673,7 +673,7 @@ namespace Cydenex
             }
         }
 
-        private void PinwheelRotage()
+        private void PinwheelRotate()
         {
             try
             {
@@ -724,7 +724,7 @@ namespace Cydenex
                     pinwheelAngle++;
                 else
                     pinwheelAngle = 1;
-                PinwheelRotage();
+                PinwheelRotate();
             }
         }
 
