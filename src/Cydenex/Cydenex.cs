@@ -172,9 +172,9 @@ namespace Cydenex
                 hwr.Method = "GET";
                 hwr.Accept = "application/json;charset=UTF-8";
               
-                // A null container on the first call is replaced by a fresh one, and line 167
-                // keeps it, so cookies set by the login response are sent with every later
-                // request.
+                // A null container on the first call is replaced by a fresh one, and the
+                // assignment after GetResponse keeps it, so cookies set by the login response are
+                // sent with every later request.
                 if (cookies != null)
                 {
                     hwr.CookieContainer = cookies;
@@ -183,8 +183,7 @@ namespace Cydenex
                 {
                     hwr.CookieContainer = new CookieContainer();
                 }
-                HttpWebResponse response = (HttpWebResponse)hwr.GetResponse();
-                Stream resStream = response.GetResponseStream();
+                Stream resStream = hwr.GetResponse().GetResponseStream();
                 // Applies to reading the body only, in milliseconds; the request itself uses the
                 // default timeout.
                 resStream.ReadTimeout = 5000;
@@ -259,7 +258,7 @@ namespace Cydenex
                     streamWriter.Flush();
                     streamWriter.Close();
 
-                    using (var httpResponse = (HttpWebResponse)request.GetResponse())
+                    using (var httpResponse = request.GetResponse())
                     using (var streamReader = new StreamReader(httpResponse.GetResponseStream()))
                     {
                         // Read before the response body, but after GetResponse, so cookies from

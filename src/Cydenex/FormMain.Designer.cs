@@ -2151,7 +2151,7 @@ namespace Cydenex
             // 
             // timerThread
             // 
-            this.timerThread.Interval = 3000;
+            this.timerThread.Interval = Program.interval;
             this.timerThread.Tick += new EventHandler(this.timerThread_Tick);
             // 
             // timerPinwheel
@@ -2328,7 +2328,7 @@ namespace Cydenex
             // 
             // timerThread2
             // 
-            this.timerThread2.Interval = 3000;
+            this.timerThread2.Interval = Program.interval;
             this.timerThread2.Tick += new EventHandler(this.timerThread2_Tick);
             // 
             // toolTip

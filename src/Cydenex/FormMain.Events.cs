@@ -76,8 +76,7 @@ namespace Cydenex
             {
                 // The tooltip is anchored at column 3 and one row height below this row's top, so
                 // it sits just under the row.
-                Point point1 = new Point(this.dgvSort.GetCellDisplayRectangle(3, this.cellRowIndex, false).X, this.dgvSort.GetCellDisplayRectangle(3, this.cellRowIndex, false).Y + this.dgvSort.RowTemplate.Height);
-                this.toolTip.Show(tip, this.dgvSort, point1);
+                this.toolTip.Show(tip, this.dgvSort, new Point(this.dgvSort.GetCellDisplayRectangle(3, this.cellRowIndex, false).X, this.dgvSort.GetCellDisplayRectangle(3, this.cellRowIndex, false).Y + this.dgvSort.RowTemplate.Height));
             }
         }
 
@@ -172,10 +171,9 @@ namespace Cydenex
 
             if (this.leftFlag)
             {
-                Point point = Control.MousePosition;
                 // Screen coordinates are used because the panel moves as the form resizes. For
                 // example, a start width of 800 and a 50 px drag to the right gives 850.
-                this.Width = this.formWidth + point.X - this.mouseOff.X;
+                this.Width = this.formWidth + Control.MousePosition.X - this.mouseOff.X;
             }
         }
 

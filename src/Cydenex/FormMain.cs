@@ -338,10 +338,9 @@ namespace Cydenex
         private void setSelectionDataIndex()
         {
             // 加入时间
-            DateTime n = DateTime.Now;
             // One Ticks value is shared by every stock first seen in this pass. Stocks that first
             // appear in the same refresh therefore sort as equals.
-            long add_at = n.Ticks;
+            long add_at = DateTime.Now.Ticks;
             //---------------------------
             // 选股数据1
             if (stockData.selection1 != null)

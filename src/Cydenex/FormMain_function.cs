@@ -300,7 +300,7 @@ namespace Cydenex
                 request.Method = "GET";
                 request.Accept = "application/json;charset=UTF-8";
                 request.CookieContainer = cookies;
-                Stream stream = ((HttpWebResponse)request.GetResponse()).GetResponseStream();
+                Stream stream = request.GetResponse().GetResponseStream();
                 // The 5-second timeout covers reading the body only, not connecting or waiting for
                 // the response.
                 stream.ReadTimeout = 5000; //流连接时间：5秒  
@@ -429,7 +429,7 @@ namespace Cydenex
                         // This target is matched by the full executable path, not by window title,
                         // and it must also have a main window.
                         if (AllProcesses[iLoop].MainModule.FileName == dzhFile
-                            && AllProcesses[iLoop].MainWindowHandle != (IntPtr)0)
+                            && AllProcesses[iLoop].MainWindowHandle != IntPtr.Zero)
                         {
                             PostMessage(AllProcesses[iLoop].MainWindowHandle, IDHook, longCode, IntPtr.Zero);
                             if (dzhForeground == "True")
@@ -624,8 +624,7 @@ namespace Cydenex
                 .ToList();
             // Union removes duplicates by HotSubject equality, keeps the order of its first
             // occurrence, and puts hot entries ahead of the rest.
-            subjects = appear.Union(notAppear).ToList();
-            return subjects;
+            return appear.Union(notAppear).ToList();
         }
         private void dgvStockpicking1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -755,15 +754,13 @@ namespace Cydenex
             // from a worker thread using this executable's path.
             Application.ExitThread();
             Thread t = new Thread(run);
-            object obj = Application.ExecutablePath;
             Thread.Sleep(1);//线程休眠1个毫秒
-            t.Start(obj);
+            t.Start(Application.ExecutablePath);
         }
         private void run(object obj)
         {
             Process process = new Process();
-            ProcessStartInfo startInfo = process.StartInfo;
-            startInfo.FileName = obj.ToString();
+            process.StartInfo.FileName = obj.ToString();
             process.Start();
         }
 
