@@ -242,6 +242,7 @@ namespace Cydenex
                         }
                     }
                 }
+                Color before = dr.Cells[0].Style.BackColor;
                 if (isFresh)
                 {
                     foreach (DataGridViewCell c in dr.Cells)
@@ -256,6 +257,9 @@ namespace Cydenex
                         c.Style.BackColor = Color.Black;
                     }
                 }
+                // Under mono a changed cell style does not repaint the cell, so the row is redrawn here.
+                if (dr.Cells[0].Style.BackColor != before)
+                    dgv.InvalidateRow(dr.Index);
 
             }
         }
